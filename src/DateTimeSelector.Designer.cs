@@ -1,0 +1,82 @@
+namespace CYTARIO.GeAV
+{
+    partial class DateTimeSelector
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Codice generato da Progettazione Windows Form
+
+        private void InitializeComponent()
+        {
+            this.monthCalendarInserimento = new System.Windows.Forms.MonthCalendar();
+            this.btnConferma = new System.Windows.Forms.Button();
+            this.btnAnnulla = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // monthCalendarInserimento
+            // 
+            this.monthCalendarInserimento.Location = new System.Drawing.Point(18, 18);
+            this.monthCalendarInserimento.MaxSelectionCount = 1;
+            this.monthCalendarInserimento.Name = "monthCalendarInserimento";
+            this.monthCalendarInserimento.TabIndex = 0;
+            // 
+            // btnConferma
+            // 
+            this.btnConferma.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnConferma.ForeColor = System.Drawing.Color.DarkGreen;
+            this.btnConferma.Location = new System.Drawing.Point(12, 200);
+            this.btnConferma.Name = "btnConferma";
+            this.btnConferma.Size = new System.Drawing.Size(100, 54);
+            this.btnConferma.TabIndex = 1;
+            this.btnConferma.Text = "Conferma";
+            this.btnConferma.UseVisualStyleBackColor = true;
+            this.btnConferma.Click += new System.EventHandler(this.btnConferma_Click);
+            // 
+            // btnAnnulla
+            // 
+            this.btnAnnulla.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnAnnulla.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnAnnulla.ForeColor = System.Drawing.Color.Red;
+            this.btnAnnulla.Location = new System.Drawing.Point(152, 200);
+            this.btnAnnulla.Name = "btnAnnulla";
+            this.btnAnnulla.Size = new System.Drawing.Size(100, 54);
+            this.btnAnnulla.TabIndex = 2;
+            this.btnAnnulla.Text = "Annulla";
+            this.btnAnnulla.UseVisualStyleBackColor = true;
+            this.btnAnnulla.Click += new System.EventHandler(this.btnAnnulla_Click);
+            // 
+            // DateTimeSelector
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.Lavender;
+            this.CancelButton = this.btnAnnulla;
+            this.ClientSize = new System.Drawing.Size(264, 266);
+            this.ControlBox = false;
+            this.Controls.Add(this.btnConferma);
+            this.Controls.Add(this.btnAnnulla);
+            this.Controls.Add(this.monthCalendarInserimento);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.Name = "DateTimeSelector";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Scelta della data";
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        public System.Windows.Forms.MonthCalendar monthCalendarInserimento;
+        private System.Windows.Forms.Button btnConferma;
+        private System.Windows.Forms.Button btnAnnulla;
+    }
+}
