@@ -223,7 +223,6 @@ namespace CYTARIO.GeAV
             this.anagraficaBindingSource.AllowNew = true;
             this.anagraficaBindingSource.DataMember = "Anagrafica";
             this.anagraficaBindingSource.DataSource = this.dsGeAV;
-            this.anagraficaBindingSource.Sort = "NomeVisualizzato";
             // 
             // dsGeAV
             // 
@@ -1129,6 +1128,8 @@ namespace CYTARIO.GeAV
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Load += new System.EventHandler(this.FormRubrica_Load);
             ((System.ComponentModel.ISupportInitialize)(this.anagraficaBindingSource)).EndInit();
+            // Sort is set after EndInit: Mono refuses it while the BindingSource is initialising.
+            this.anagraficaBindingSource.Sort = "NomeVisualizzato";
             ((System.ComponentModel.ISupportInitialize)(this.dsGeAV)).EndInit();
             this.gbxDatiAnagrafici.ResumeLayout(false);
             this.gbxDatiAnagrafici.PerformLayout();
