@@ -783,9 +783,8 @@ namespace CYTARIO.GeAV {
             // The empty check runs first, so Convert.ToInt32 is never called on an empty string.
             if (tbAnno.Text != string.Empty && Convert.ToInt32(tbAnno.Text) > 2000) {
                 int anno = Convert.ToInt32(tbAnno.Text);
-                // For example, anno 2023 gives dataDa 2022-12-31 23:59:59 and dataA 2023-12-31
-                // 23:59:59.
-                dataDa = new DateTime(anno - 1, 12, 31, 23, 59, 59);
+                // The same window as on load: 1 January 00:00:00 to 31 December 23:59:59.
+                dataDa = new DateTime(anno, 1, 1);
                 dataA = new DateTime(anno, 12, 31, 23, 59, 59);
                 v_MovimentiInterniTableAdapter.Fill(dSGeAV.V_MovimentiInterni, dataDa, dataA);
             } else {

@@ -150,10 +150,10 @@ namespace CYTARIO.GeAV
             { fondoCassaB = "0,00";}
             else
             { fondoCassaB = importoTotale; }
-            // Initial balances are added only when they fall between dataInizio and dataFine. A
-            // null result means the helper failed and already showed its message, so the figure
-            // stays at the movement total alone.
-            saldoIniziale = CalcolaImportoSaldoIniziale(2, dataInizio, dataFine);
+            // Initial balances up to dataFine are added, as in FormRendiconto. A null result means
+            // the helper failed and already showed its message, so the figure stays at the
+            // movement total alone.
+            saldoIniziale = CalcolaImportoSaldoIniziale(2, null, dataFine);
             if (saldoIniziale != null)
             {
                 decimal importoFCB = (Convert.ToDecimal(fondoCassaB)) + (Convert.ToDecimal(saldoIniziale));
@@ -165,7 +165,7 @@ namespace CYTARIO.GeAV
             { fondoCassaC = "0,00"; }
             else
             { fondoCassaC = importoTotale; }
-            saldoIniziale = CalcolaImportoSaldoIniziale(1, dataInizio, dataFine);
+            saldoIniziale = CalcolaImportoSaldoIniziale(1, null, dataFine);
             if (saldoIniziale != null)
             {
                 decimal importoFCC = (Convert.ToDecimal(fondoCassaC)) + (Convert.ToDecimal(saldoIniziale));
@@ -177,7 +177,7 @@ namespace CYTARIO.GeAV
             { fondoCassaP = "0,00"; }
             else
             { fondoCassaP = importoTotale; }
-            saldoIniziale = CalcolaImportoSaldoIniziale(3, dataInizio, dataFine);
+            saldoIniziale = CalcolaImportoSaldoIniziale(3, null, dataFine);
             if (saldoIniziale != null)
             {
                 decimal importoFCP = (Convert.ToDecimal(fondoCassaP)) + (Convert.ToDecimal(saldoIniziale));
