@@ -98,20 +98,22 @@ namespace CYTARIO.GeAV {
 
         private void FormMenu_Load(object sender, EventArgs e) {
             // The logo file is created from the built-in resource the first time, so that the Load
-            // call below always has a file to read.
-            if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + "\\logo")) {
+            // call below always has a file to read. The path is combined, not joined with "\\":
+            // GDI+ (Load, Save) opens it natively, where MONO_IOMAP does not reach.
+            string logo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logo");
+            if (!File.Exists(logo)) {
                 Bitmap image = Properties.Resources.LogoCSV;
-                image.Save(AppDomain.CurrentDomain.BaseDirectory + "\\logo");
+                image.Save(logo);
             }
             // If the logo file exists but cannot be loaded as an image, it is replaced with the
             // built-in one. It takes effect on the next start, and until then the picture keeps
             // the image set at design time.
             try {
-                imgLogo.Load(AppDomain.CurrentDomain.BaseDirectory + "\\logo");
+                imgLogo.Load(logo);
             } catch {
-                File.Delete(AppDomain.CurrentDomain.BaseDirectory + "\\logo");
+                File.Delete(logo);
                 Bitmap image = Properties.Resources.LogoCSV;
-                image.Save(AppDomain.CurrentDomain.BaseDirectory + "\\logo");
+                image.Save(logo);
             }
 
             // An empty saved title falls back to the default title, so the heading is never blank.

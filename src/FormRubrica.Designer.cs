@@ -1128,9 +1128,9 @@ namespace CYTARIO.GeAV
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Load += new System.EventHandler(this.FormRubrica_Load);
             ((System.ComponentModel.ISupportInitialize)(this.anagraficaBindingSource)).EndInit();
-            // Sort is set after EndInit: Mono refuses it while the BindingSource is initialising.
-            this.anagraficaBindingSource.Sort = "NomeVisualizzato";
             ((System.ComponentModel.ISupportInitialize)(this.dsGeAV)).EndInit();
+            // Sort is set after both EndInit: Mono refuses it until the BindingSource has its list.
+            this.anagraficaBindingSource.Sort = "NomeVisualizzato";
             this.gbxDatiAnagrafici.ResumeLayout(false);
             this.gbxDatiAnagrafici.PerformLayout();
             this.tabCtrlRubricaDettaglio.ResumeLayout(false);

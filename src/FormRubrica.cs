@@ -161,8 +161,10 @@ namespace CYTARIO.GeAV
         /// </summary>
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
-            // The navigator's AddNewItem has already added the new row and made it current.
-            // Locking the list and the move buttons keeps the user from leaving the unsaved row.
+            // The navigator's AddNewItem has already added the new row, at the end of the list;
+            // Mono's BindingSource does not make it current, so the move does. Locking the list
+            // and the move buttons keeps the user from leaving the unsaved row.
+            this.anagraficaBindingSource.MoveLast();
             EditAnagrafica(true);
             gbListaAnagrafica.Enabled = false;
 
@@ -199,8 +201,10 @@ namespace CYTARIO.GeAV
             {
                 try
                 {
-                    // EndEdit commits the values still pending in the bound controls into the
-                    // DataRow. Without it Update would not see the last edits.
+                    // The bound controls' values are written into the DataRow first: Mono's EndEdit,
+                    // unlike .NET's, does not pull them. EndEdit then commits the row; without it
+                    // Update would not see the last edits.
+                    foreach (Binding b in this.anagraficaBindingSource.CurrencyManager.Bindings) b.WriteValue();
                     this.anagraficaBindingSource.EndEdit();
                     // Update sends every pending insert, change and delete in the table, not only
                     // the current row.

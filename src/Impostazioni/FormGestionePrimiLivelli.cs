@@ -30,12 +30,9 @@ namespace CYTARIO.GeAV.Impostazioni
         /// <param name="e">Parametri addizionali</param>
         private void FormGestionePrimiLivelli_Load(object sender, EventArgs e)
         {
-            //Caricamento dei macroconti e rimozione della riga con ID 0
+            //Caricamento dei macroconti; la riga con ID 0 è esclusa dalla griglia (anche dopo ogni Fill)
             voceContoLiv1TableAdapter.Fill(dSGeAV.VoceContoLiv1);
-            // Find returns -1 if no row has IDLiv1 = 0, and the indexer then throws, so the load
-            // expects that row to exist.
-            int indice = bindingSourceVoceContoLiv1.Find("IDLiv1", 0);
-            bindingSourceVoceContoLiv1.Remove(bindingSourceVoceContoLiv1[indice]);
+            vRENDICONTOBindingSource.Filter = "IDLiv1 <> 0";
 
             //Fill del database
             v_RENDICONTOTableAdapter.Fill(dSGeAV.V_RENDICONTO);
@@ -121,10 +118,6 @@ namespace CYTARIO.GeAV.Impostazioni
             // this value, so Annulla, Salva and the selection dialog do nothing afterwards.
             _IDModificaRiga = -1;
             v_RENDICONTOTableAdapter.Fill(dSGeAV.V_RENDICONTO);
-
-            //Rimozione riga vuota
-            int indice = vRENDICONTOBindingSource.Find("IDLiv1", 0);
-            vRENDICONTOBindingSource.Remove(vRENDICONTOBindingSource[indice]);
 
             btnModifica.Visible = true;
             btnAnnulla.Visible = false;
