@@ -1213,22 +1213,22 @@ namespace CYTARIO.GeAV.DSGeAVTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 tabella.Clear();
             }
-            using (global::System.Data.SQLite.SQLiteConnection connessione = NuovaConnessione())
-            using (global::System.Data.SQLite.SQLiteCommand comando = Comando(connessione, sql, parametri))
-            using (global::System.Data.SQLite.SQLiteDataAdapter adapter = new global::System.Data.SQLite.SQLiteDataAdapter(comando)) {
-                return adapter.Fill(tabella);
-            }
+            return Carica(tabella, sql, parametri);
         }
 
         internal static T Leggi<T>(string sql, params global::System.Data.SQLite.SQLiteParameter[] parametri)
                 where T : global::System.Data.DataTable, new() {
             T tabella = new T();
+            Carica(tabella, sql, parametri);
+            return tabella;
+        }
+
+        private static int Carica(global::System.Data.DataTable tabella, string sql, global::System.Data.SQLite.SQLiteParameter[] parametri) {
             using (global::System.Data.SQLite.SQLiteConnection connessione = NuovaConnessione())
             using (global::System.Data.SQLite.SQLiteCommand comando = Comando(connessione, sql, parametri))
             using (global::System.Data.SQLite.SQLiteDataAdapter adapter = new global::System.Data.SQLite.SQLiteDataAdapter(comando)) {
-                adapter.Fill(tabella);
+                return adapter.Fill(tabella);
             }
-            return tabella;
         }
 
         internal static int Esegui(string sql, params global::System.Data.SQLite.SQLiteParameter[] parametri) {
