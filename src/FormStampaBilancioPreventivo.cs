@@ -131,7 +131,6 @@ namespace CYTARIO.GeAV
             string fondoCassaBFine = string.Empty;
             string fondoCassaCFine = string.Empty;
             string fondoCassaPFine = string.Empty;
-            DateTime dataInizio = new DateTime(Convert.ToInt32(tbAnno.Text), 1, 1);
             // The end time is 23:59:59 rather than midnight so that movements recorded at any time
             // on 31 December still fall inside the year.
             DateTime dataFine = new DateTime(Convert.ToInt32(tbAnno.Text), 12, 31, 23, 59, 59);
