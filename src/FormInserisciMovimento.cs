@@ -54,6 +54,8 @@ namespace CYTARIO.GeAV
         public FormInserisciMovimento(String title, Int32 _IDConto, Int32 idTipoConto)
         {
             InitializeComponent();
+            // Mono keeps a column's ReadOnly set while its grid is read-only (.NET ignores it), so the amounts would take no typing.
+            dataGridTbEntrata.ReadOnly = dataGridTbUscita.ReadOnly = false;
             lblTitle.Text = title;
             IDConto = _IDConto;
             _IDTipoConto = idTipoConto;

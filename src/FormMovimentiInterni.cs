@@ -15,6 +15,10 @@ namespace CYTARIO.GeAV {
         /// </summary>
         public FormMovimentiInterni() {
             InitializeComponent();
+            // Mono keeps a column's ReadOnly set while its grid is read-only (.NET ignores it), so the amount would take no typing.
+            importoDataGridViewTextBoxColumn.ReadOnly = false;
+            // Mono sizes the AllCells date column on layout only, not when the rows are loaded.
+            vMovimentiInterniBindingSource.ListChanged += (s, e) => dataGridInserisciMovimento.PerformLayout();
         }
 
         /// <summary>

@@ -11,6 +11,8 @@ namespace CYTARIO.GeAV
         public FormRubrica()
         {
             InitializeComponent();
+            // The Mono frame gives its children more height than Windows does, and the Bottom anchor grew the bar over "Dettaglio".
+            bindingNavigatorRubrica.Anchor &= ~AnchorStyles.Bottom;
         }
 
 

@@ -131,6 +131,9 @@ namespace CYTARIO.GeAV.Tests
 
                 Premi(f, "btnInserisciNuovo");
                 int r = Riga(f, "IDNuovaRiga");
+                // The amount cells of the pending row take typing (under Mono too).
+                Assert.False(Griglia(f)["dataGridTbEntrata", r].ReadOnly);
+                Assert.False(Griglia(f)["dataGridTbUscita", r].ReadOnly);
                 DoppioClic(a, f, "dataGridTbData", r, new DateTime(Anno, 3, 10));
                 DoppioClic(a, f, "dataGridTbDescrizione", r, "Quote di marzo");
                 Digita(f, "dataGridTbEntrata", r, "1234,5");
@@ -143,6 +146,7 @@ namespace CYTARIO.GeAV.Tests
 
                 // Change: the amount becomes an expense.
                 Clic(f, "btnModifica", 0);
+                Assert.False(Griglia(f)["dataGridTbUscita", Riga(f, "IDModificaRiga")].ReadOnly);
                 Digita(f, "dataGridTbUscita", Riga(f, "IDModificaRiga"), "30,5");
                 Clic(f, "btnSalva", 0);
                 Assert.Equal("-30,50", Ambiente.Valore("SELECT Importo FROM Movimento"));
@@ -255,6 +259,7 @@ namespace CYTARIO.GeAV.Tests
         {
             Premi(f, "btnInserisciNuovo");
             int r = Riga(f, "IDNuovaRiga");
+            Assert.False(Griglia(f)["importoDataGridViewTextBoxColumn", r].ReadOnly);
             DoppioClic(a, f, "dataDataGridViewTextBoxColumn", r, new DateTime(Anno, 4, 20));
             DoppioClic(a, f, "descrizioneDataGridViewTextBoxColumn", r, "Versamento");
             Digita(f, "importoDataGridViewTextBoxColumn", r, importo);
@@ -279,8 +284,12 @@ namespace CYTARIO.GeAV.Tests
                 Assert.Equal("-250,00", Ambiente.Valore("SELECT Importo FROM Movimento WHERE IDContoCorrente = 1 AND IDVoceContoLiv2 = 0"));
                 Assert.Equal("250,00", Ambiente.Valore("SELECT Importo FROM Movimento WHERE IDContoCorrente = 2 AND IDVoceContoLiv2 = 0"));
                 Assert.Equal("Banca", Griglia(f)["descrizioneContoCorrenteADataGridViewTextBoxColumn", 0].Value);
+                // The reloaded date column is as wide as its dates (under Mono too).
+                var data = Griglia(f)["dataDataGridViewTextBoxColumn", 0];
+                Assert.True(data.OwningColumn.Width >= data.PreferredSize.Width);
 
                 Clic(f, "btnModifica", 0);
+                Assert.False(Griglia(f)["importoDataGridViewTextBoxColumn", 0].ReadOnly);
                 Digita(f, "importoDataGridViewTextBoxColumn", 0, "40");
                 DoppioClic(a, f, "descrizioneContoCorrenteADataGridViewTextBoxColumn", 0, 1L);
                 DoppioClic(a, f, "descrizioneContoCorrenteDaDataGridViewTextBoxColumn", 0, 2L);
@@ -372,6 +381,7 @@ namespace CYTARIO.GeAV.Tests
                 // The postal account is renamed and deactivated.
                 Clic(f, "btnModifica", 0);
                 DoppioClic(a, f, "Descrizione", 0, "Posta chiusa");
+                Assert.False(Griglia(f)["Attivo", 0].ReadOnly);
                 Griglia(f)["Attivo", 0].Value = false;
                 Clic(f, "btnSalva", 0);
                 Assert.Equal(1L, Conta("ContoCorrente WHERE IDTipoContoCorrente = 3 AND Descrizione = 'Posta chiusa' AND Attivo = 0"));

@@ -31,6 +31,8 @@ namespace CYTARIO.GeAV.Impostazioni
         public FormGestioneContiCorrenti(int tipoContoCorrente)
         {
             this.InitializeComponent();
+            // Mono keeps a column's ReadOnly set while its grid is read-only (.NET ignores it), so Attivo could not be changed.
+            Attivo.ReadOnly = false;
             _IDTipoContoCorrente = tipoContoCorrente;
             switch (_IDTipoContoCorrente)
             {
