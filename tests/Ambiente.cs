@@ -25,6 +25,12 @@ namespace CYTARIO.GeAV.Tests
         private readonly Timer timer = new Timer { Interval = 50 };
         private readonly HashSet<Form> visti = new HashSet<Form>();
 
+        static Ambiente()
+        {
+            // Mono keeps the user settings under XDG_DATA_HOME: each run starts from none, as a new install does.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "geav-" + Guid.NewGuid().ToString("N")));
+        }
+
         public Ambiente()
         {
             Directory.SetCurrentDirectory(Cartella);

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -88,9 +89,9 @@ namespace CYTARIO.GeAV.Tests
         [Fact]
         public void IlTitoloSalvatoVaNelMenuEVuotoTornaQuelloOriginale()
         {
-            var originale = Settings.Default.TitoloMenu;
             using (var a = new Ambiente())
             {
+                var originale = Settings.Default.TitoloMenu;
                 try
                 {
                     var imp = DalMenu<FormImpostazioni>("btnImpostazioni_Click");
@@ -113,6 +114,9 @@ namespace CYTARIO.GeAV.Tests
 
                     Assert.Equal("Associazione Prova", titolo("  Associazione Prova "));
                     Assert.Equal("Associazione Prova", Settings.Default.TitoloMenu);
+                    // The other settings keep their values after the save (under Mono too).
+                    foreach (SettingsProperty p in Settings.Default.Properties)
+                        if (p.Name.StartsWith("MSG_") || p.Name == "TitoloMenuDefault") Assert.Equal(p.DefaultValue, Settings.Default[p.Name]);
                     Assert.Equal(Settings.Default.TitoloMenuDefault, titolo(""));
                     Assert.Equal("Associazione Prova", proposto);
                     Assert.Equal("", Settings.Default.TitoloMenu);

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 
 using CYTARIO.GeAV.Properties;
@@ -39,6 +40,9 @@ namespace CYTARIO.GeAV.Impostazioni
             // "" is saved for an empty box, so the menu and the reports fall back to
             // TitoloMenuDefault.
             Settings.Default.TitoloMenu = tbTitolo.Text.Trim();
+            // Mono saves the user settings not set in this session as empty values, so each one is set to its value first.
+            foreach (SettingsProperty p in Settings.Default.Properties)
+                if (p.Attributes[typeof(UserScopedSettingAttribute)] != null) Settings.Default[p.Name] = Settings.Default[p.Name];
             Settings.Default.Save();
 
             if (Settings.Default.TitoloMenu.Equals(String.Empty))
