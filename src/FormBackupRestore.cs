@@ -124,6 +124,8 @@ namespace CYTARIO.GeAV
                     MessageBox.Show("Il RESTORE è stato eseguito con successo!" + System.Environment.NewLine + System.Environment.NewLine + "Per procedere è necessario riavviare l'applicativo.", "Restore eseguito!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // The restored file is used only once the application starts again.
                     Application.Restart();
+                    // Under Mono Restart ends only this dialog's modal loop, so the process is ended here as on .NET.
+                    Environment.Exit(0);
                 }
                 catch (Exception eccezione)
                 {
