@@ -73,8 +73,13 @@ namespace CYTARIO.GeAV
                                 "BACKUP non eseguito!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 // CreateText truncates the file, so the log keeps only the latest failed backup.
-                using (System.IO.StreamWriter writer = System.IO.File.CreateText(System.AppDomain.CurrentDomain.BaseDirectory + "\\LogBackup.txt"))
-                { writer.WriteLine("[[[" + DateTime.Now + "]]]" + System.Environment.NewLine + "*** InnerException ***" + System.Environment.NewLine + eccezione.InnerException + System.Environment.NewLine + "*** Message ***" + System.Environment.NewLine + eccezione.Message); }
+                // No log is written when the application folder is not writable either.
+                try
+                {
+                    using (System.IO.StreamWriter writer = System.IO.File.CreateText(System.AppDomain.CurrentDomain.BaseDirectory + "\\LogBackup.txt"))
+                    { writer.WriteLine("[[[" + DateTime.Now + "]]]" + System.Environment.NewLine + "*** InnerException ***" + System.Environment.NewLine + eccezione.InnerException + System.Environment.NewLine + "*** Message ***" + System.Environment.NewLine + eccezione.Message); }
+                }
+                catch (Exception) { }
             }
         }
 
@@ -108,7 +113,8 @@ namespace CYTARIO.GeAV
             {
                 // The current database is moved out before the copy, so it is never overwritten.
                 // File.Move needs the BACKUP subfolder to exist; if it fails, nothing has been
-                // copied yet.
+                // copied yet. If the copy then fails, the moved database is put back.
+                String dbSpostato = null;
                 try
                 {
                     // The parts are not zero-padded: 6 March 2016 at 09:05:07 gives
@@ -116,10 +122,12 @@ namespace CYTARIO.GeAV
                     String DateString = '-' + DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + ".bak";
 
                     //Move database originale nella sottocartella BACKUP
-                    System.IO.File.Move(System.AppDomain.CurrentDomain.BaseDirectory + "\\" + FormBackupRestore.DB_FILENAME_ORIGINALE, System.AppDomain.CurrentDomain.BaseDirectory + "\\BACKUP\\" + FormBackupRestore.DB_FILENAME_ORIGINALE + DateString);
+                    dbSpostato = System.AppDomain.CurrentDomain.BaseDirectory + "\\BACKUP\\" + FormBackupRestore.DB_FILENAME_ORIGINALE + DateString;
+                    System.IO.File.Move(System.AppDomain.CurrentDomain.BaseDirectory + "\\" + FormBackupRestore.DB_FILENAME_ORIGINALE, dbSpostato);
 
                     //Copia database selezionato in input nel file system
                     System.IO.File.Copy(openFileDialogRestore.FileName, System.AppDomain.CurrentDomain.BaseDirectory + "\\" + FormBackupRestore.DB_FILENAME_ORIGINALE, true);
+                    dbSpostato = null;
                     
                     MessageBox.Show("Il RESTORE è stato eseguito con successo!" + System.Environment.NewLine + System.Environment.NewLine + "Per procedere è necessario riavviare l'applicativo.", "Restore eseguito!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // The restored file is used only once the application starts again.
@@ -129,13 +137,22 @@ namespace CYTARIO.GeAV
                 }
                 catch (Exception eccezione)
                 {
+                    if (dbSpostato != null && System.IO.File.Exists(dbSpostato))
+                    {
+                        System.IO.File.Delete(System.AppDomain.CurrentDomain.BaseDirectory + "\\" + FormBackupRestore.DB_FILENAME_ORIGINALE);
+                        System.IO.File.Move(dbSpostato, System.AppDomain.CurrentDomain.BaseDirectory + "\\" + FormBackupRestore.DB_FILENAME_ORIGINALE);
+                    }
                     MessageBox.Show("Si è verificato un errore nell'operazione di RESTORE!" + System.Environment.NewLine + System.Environment.NewLine +
                                     "Accertarsi di avere i diritti di scrittura sulla cartella dell'applicativo" + System.Environment.NewLine + "('" + System.AppDomain.CurrentDomain.BaseDirectory + "').",
                                     "RESTORE non eseguito!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                    // As with the backup log, only the latest failed restore is kept.
-                    using (System.IO.StreamWriter writer = System.IO.File.CreateText(System.AppDomain.CurrentDomain.BaseDirectory + "\\LogRestore.txt"))
-                    { writer.WriteLine("[[[" + DateTime.Now + "]]]" + System.Environment.NewLine + "*** InnerException ***" + System.Environment.NewLine + eccezione.InnerException + System.Environment.NewLine + "*** Message ***" + System.Environment.NewLine + eccezione.Message); }
+                    // As with the backup log, only the latest failed restore is kept, when the folder takes it.
+                    try
+                    {
+                        using (System.IO.StreamWriter writer = System.IO.File.CreateText(System.AppDomain.CurrentDomain.BaseDirectory + "\\LogRestore.txt"))
+                        { writer.WriteLine("[[[" + DateTime.Now + "]]]" + System.Environment.NewLine + "*** InnerException ***" + System.Environment.NewLine + eccezione.InnerException + System.Environment.NewLine + "*** Message ***" + System.Environment.NewLine + eccezione.Message); }
+                    }
+                    catch (Exception) { }
                 }
             }
         }

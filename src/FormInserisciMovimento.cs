@@ -134,9 +134,9 @@ namespace CYTARIO.GeAV
         {
 
             //controlla che siano inseriti numeri con almeno 4 cifre
-            if (tbAnno.Text != "" && Convert.ToInt32(tbAnno.Text) > 2000)
+            Int32 year;
+            if (Int32.TryParse(tbAnno.Text, out year) && year > 2000)
             {
-                Int32 year = Convert.ToInt32(this.tbAnno.Text);
 
                 this.dataDa = new DateTime(year, 1, 1);
                 this.dataA = new DateTime(year, 12, 31, 23, 59, 59);
@@ -1053,7 +1053,9 @@ namespace CYTARIO.GeAV
                     {
                         // Double-clicking a row other than the pending one selects the pending
                         // row's cancel button instead.
-                        dataGridInserisciMovimento["btnAnnulla", e.RowIndex].Selected = true;
+                        for (Int32 i = 0; i < dataGridInserisciMovimento.Rows.Count; i++)
+                            if (Convert.ToInt64(dataGridInserisciMovimento["IDMovimento", i].Value) == IDModificaRiga || Convert.ToInt64(dataGridInserisciMovimento["IDMovimento", i].Value) == IDNuovaRiga)
+                                dataGridInserisciMovimento["btnAnnulla", i].Selected = true;
                     }
                 }
                 else

@@ -259,7 +259,7 @@ namespace CYTARIO.GeAV {
 
         /// <summary>
         /// Double-click does something only on the row being inserted or edited. On any other row
-        /// it selects that row's cancel cell while a row is pending, or the edit cell when none is.
+        /// it selects the pending row's cancel cell while a row is pending, or the edit cell when none is.
         /// This points the user to the action that is available.
         /// </summary>
         private void dataGridInserisciMovimento_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
@@ -279,7 +279,8 @@ namespace CYTARIO.GeAV {
                             // The calendar caps at dataA, so the selector cannot offer a day past
                             // the shown year.
                             dateTimeSelector.monthCalendarInserimento.MaxDate = dataA;
-                            dateTimeSelector.ShowDialog(this);
+                            // Each dialog is disposed once closed; its handler has cleared the field by then.
+                            using (dateTimeSelector) dateTimeSelector.ShowDialog(this);
                         } else if (e.ColumnIndex == descrizioneDataGridViewTextBoxColumn.Index) {
                             // Colonna descrizione
                             dataGridInserisciMovimento.EndEdit();
@@ -291,7 +292,7 @@ namespace CYTARIO.GeAV {
                                     Convert.ToString(dataGridInserisciMovimento[e.ColumnIndex, e.RowIndex].Value));
                             }
                             formInserisciDescrizione.FormClosed += formInserisciDescrizione_FormClosed;
-                            formInserisciDescrizione.ShowDialog(this);
+                            using (formInserisciDescrizione) formInserisciDescrizione.ShowDialog(this);
                         } else if (e.ColumnIndex == noteDataGridViewTextBoxColumn.Index) {
                             // colonna note
                             dataGridInserisciMovimento.EndEdit();
@@ -302,20 +303,23 @@ namespace CYTARIO.GeAV {
                                     Convert.ToString(dataGridInserisciMovimento[e.ColumnIndex, e.RowIndex].Value));
                             }
                             formInserisciNote.FormClosed += formInserisciNote_FormClosed;
-                            formInserisciNote.ShowDialog(this);
+                            using (formInserisciNote) formInserisciNote.ShowDialog(this);
                         } else if (e.ColumnIndex == descrizioneContoCorrenteDaDataGridViewTextBoxColumn.Index) {
                             // Colonna contoCorrenteDa
                             formSceltaContoCorrenteDa = new FormSceltaContoCorrente();
                             formSceltaContoCorrenteDa.FormClosed += formSceltaContoCorrenteDa_FormClosed;
-                            formSceltaContoCorrenteDa.ShowDialog(this);
+                            using (formSceltaContoCorrenteDa) formSceltaContoCorrenteDa.ShowDialog(this);
                         } else if (e.ColumnIndex == descrizioneContoCorrenteADataGridViewTextBoxColumn.Index) {
                             // Colonna contoCorrenteA
                             formSceltaContoCorrenteA = new FormSceltaContoCorrente();
                             formSceltaContoCorrenteA.FormClosed += formSceltaContoCorrenteA_FormClosed;
-                            formSceltaContoCorrenteA.ShowDialog(this);
+                            using (formSceltaContoCorrenteA) formSceltaContoCorrenteA.ShowDialog(this);
                         }
                     } else {
-                        dataGridInserisciMovimento["btnAnnulla", e.RowIndex].Selected = true;
+                        for (int y = 0; y < dataGridInserisciMovimento.Rows.Count; y++)
+                            if (Convert.ToInt64(dataGridInserisciMovimento[iDMovimentiInterniDataGridViewTextBoxColumn.Index, y].Value) == IDModificaRiga ||
+                                Convert.ToInt64(dataGridInserisciMovimento[iDMovimentiInterniDataGridViewTextBoxColumn.Index, y].Value) == IDNuovaRiga)
+                                dataGridInserisciMovimento["btnAnnulla", y].Selected = true;
                         return;
                     }
                 } else {
@@ -784,9 +788,9 @@ namespace CYTARIO.GeAV {
         /// box is reset to the year shown.
         /// </summary>
         private void btnVai_Click(object sender, EventArgs e) {
-            // The empty check runs first, so Convert.ToInt32 is never called on an empty string.
-            if (tbAnno.Text != string.Empty && Convert.ToInt32(tbAnno.Text) > 2000) {
-                int anno = Convert.ToInt32(tbAnno.Text);
+            // Text that is not a number, such as a year typed with a space in it, is refused too.
+            int anno;
+            if (int.TryParse(tbAnno.Text, out anno) && anno > 2000) {
                 // The same window as on load: 1 January 00:00:00 to 31 December 23:59:59.
                 dataDa = new DateTime(anno, 1, 1);
                 dataA = new DateTime(anno, 12, 31, 23, 59, 59);

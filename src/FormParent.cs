@@ -114,6 +114,7 @@ namespace CYTARIO.GeAV
                 // owner, so the frame stays blocked until they close.
                 About f = new About();
                 f.ShowDialog();
+                f.Dispose();
             }
             finally
             {
@@ -135,6 +136,7 @@ namespace CYTARIO.GeAV
                 p.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "\\Help.chm";
                 p.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Maximized;
                 p.Start();
+                p.Dispose();
             }
             finally
             {
@@ -268,6 +270,7 @@ namespace CYTARIO.GeAV
 
                 Impostazioni.FormImpostaLogo f = new Impostazioni.FormImpostaLogo();
                 f.ShowDialog();
+                f.Dispose();
             }
             finally
             {
@@ -283,6 +286,7 @@ namespace CYTARIO.GeAV
 
                 Impostazioni.FormImpostaTitolo f = new Impostazioni.FormImpostaTitolo();
                 f.ShowDialog();
+                f.Dispose();
             }
             finally
             {
@@ -408,6 +412,7 @@ namespace CYTARIO.GeAV
         {
             FormBackupRestore f = new FormBackupRestore();
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }

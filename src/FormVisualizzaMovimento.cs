@@ -142,7 +142,7 @@ namespace CYTARIO.GeAV
             // CalcolaSaldoAl. When GetSaldo returns null, zero is shown instead.
             if (v_MovimentoTableAdapter.GetSaldo(IDContoCorrente, default(Nullable<DateTime>), dataDa) != null)
             {
-                SaldoIniziale += String.Format("{0:#,##0.00}", CalcolaSaldoAl(IDContoCorrente, dataDa.Value));
+                SaldoIniziale += String.Format("{0:#,##0.00}", CalcolaSaldoAl(IDContoCorrente, IDVoceConto, dataDa.Value));
             }
             else
             {
@@ -152,7 +152,7 @@ namespace CYTARIO.GeAV
             }
             if (v_MovimentoTableAdapter.GetSaldo(IDContoCorrente, default(Nullable<DateTime>), dataA) != null)
             {
-                SaldoFinale += String.Format("{0:#,##0.00}", CalcolaSaldoAl(IDContoCorrente, dataA.Value));
+                SaldoFinale += String.Format("{0:#,##0.00}", CalcolaSaldoAl(IDContoCorrente, IDVoceConto, dataA.Value));
             }
             else
             {
@@ -201,8 +201,8 @@ namespace CYTARIO.GeAV
             Report.Parametri = Parametri;
             Report.NomeFilePDF = "ListaMovimenti_";
 
-            // Only this query filters by ledger entry. Both balances above use the bank account
-            // alone, so with a ledger entry selected they are computed with a null account.
+            // Like the balances above, this query filters by the ledger entry when one is selected,
+            // over all accounts.
             Report.DataTableRDL = v_MovimentoTableAdapter.GetData(null, IDContoCorrente, dataDa, dataA, IDVoceConto);
             Report.GeneraReportPDF();
 
@@ -225,17 +225,18 @@ namespace CYTARIO.GeAV
             {
                 tbConto.Text = _TESTO_CONTO_DA_SELEZIONARE;
             }
+            fSceltaConto.Dispose();
         }
 
         /// <summary>
-        /// Sums Importo over every movement up to and including the given date for the account. A
-        /// null account is passed through to Fill as it is. Fill replaces the rows in
+        /// Sums Importo over every movement up to and including the given date for the account, or
+        /// for the ledger entry. A null filter is passed through to Fill as it is. Fill replaces the rows in
         /// dSGeAV.V_Movimento, because ClearBeforeFill is set, so the table holds only the last
         /// fill.
         /// </summary>
-        private decimal CalcolaSaldoAl(int? idContoCorrente, DateTime data)
+        private decimal CalcolaSaldoAl(int? idContoCorrente, int? idVoceConto, DateTime data)
         {
-            v_MovimentoTableAdapter.Fill(dSGeAV.V_Movimento, null, idContoCorrente, null, data, null);
+            v_MovimentoTableAdapter.Fill(dSGeAV.V_Movimento, null, idContoCorrente, null, data, idVoceConto);
             decimal importo = new decimal(0);
             for (int i = 0; i < dSGeAV.V_Movimento.Rows.Count; i++)
             {
@@ -272,6 +273,7 @@ namespace CYTARIO.GeAV
             {
                 tbContoCorrente.Text = _TESTO_CONTOCORRENTE_DA_SELEZIONARE;
             }
+            fSceltaContoCorrente.Dispose();
         }
 
         private void FiltroContoCorrenteSelezionato(object sender, EventArgs e)

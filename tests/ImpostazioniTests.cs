@@ -424,6 +424,20 @@ namespace CYTARIO.GeAV.Tests
                     Assert.Contains(a.Messaggi, m => m.StartsWith("Attenzione: file non corretto!"));
                     Assert.Equal(viva, File.ReadAllBytes(db));
 
+                    // A backup gone by the time the restore is confirmed: the database moved aside goes back.
+                    var sparito = Path.Combine(Directory.CreateDirectory(Path.Combine(cartella, "sparito")).FullName, "CYTARIOGeAV_Database.bak");
+                    File.Copy(bak, sparito);
+                    f = new FormBackupRestore();
+                    a.SuDialogo = d =>
+                    {
+                        if (d.Text == "Conferma RESTORE") File.Delete(sparito);
+                        return scegli(sparito)(d);
+                    };
+                    C<OpenFileDialog>(f, "openFileDialogRestore").InitialDirectory = cartella;
+                    Clic(f, "btnRestore_Click");
+                    Assert.Contains(a.Messaggi, m => m.StartsWith("RESTORE non eseguito!"));
+                    Assert.Equal(viva, File.ReadAllBytes(db));
+
                     // With no entry assembly (the tests' AppDomain) Application.Restart throws instead of
                     // starting a new test host; the restore is done by then.
                     Assert.Null(Assembly.GetEntryAssembly());

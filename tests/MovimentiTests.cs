@@ -249,6 +249,8 @@ namespace CYTARIO.GeAV.Tests
                 Assert.NotEqual(-1L, Ambiente.Campo<long>(f, "IDNuovaRiga"));
                 Clic(f, "btnAnnulla", r);
 
+                // The year box takes spaces too: a year typed with one is refused like a low one.
+                Vai(f, "20 1");
                 Vai(f, 1999);
                 Assert.Contains("ATTENZIONE!: Anno inserito non valido!\nImmettere un valore maggiore di 2000.", a.Messaggi);
                 Assert.Equal(Anno.ToString(), Testo(f, "tbAnno"));
@@ -330,6 +332,7 @@ namespace CYTARIO.GeAV.Tests
                 Clic(f, "btnAnnulla", Riga(f, "IDNuovaRiga"));
                 Assert.Equal(0, Griglia(f).Rows.Count);
 
+                Vai(f, "20 1");
                 Vai(f, 2000);
                 Assert.Contains("ATTENZIONE: Anno inserito non valido. Immettere un valore maggiore di 2000.", a.Messaggi);
                 Assert.Equal(Anno.ToString(), Testo(f, "tbAnno"));

@@ -226,9 +226,9 @@ namespace CYTARIO.GeAV.Tests
                 Assert.Contains("01/06/2024\nConto BancoPosta\nQuota Verdi\n25,00", t);
                 Assert.DoesNotContain("Acquisto colori", t);
                 Assert.DoesNotContain("Quota 2025", t);
-                // The balances are taken over all accounts (classes.md S8).
-                Assert.Contains("Saldo Iniziale: 1.200,00", t);
-                Assert.Contains("Saldo Finale: 2.479,50", t);
+                // The balances are those of the ledger entry, over all accounts.
+                Assert.Contains("Saldo Iniziale: 200,00", t);
+                Assert.Contains("Saldo Finale: 275,00", t);
             }
         }
 
