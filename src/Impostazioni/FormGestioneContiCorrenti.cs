@@ -515,7 +515,7 @@ namespace CYTARIO.GeAV.Impostazioni
             if (formInserisciSaldoIniziale.isOK == true)
             {
             }
-            formInserisciNote = null;
+            formInserisciSaldoIniziale = null;
         }
 
     }

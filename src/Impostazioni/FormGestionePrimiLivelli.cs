@@ -171,7 +171,8 @@ namespace CYTARIO.GeAV.Impostazioni
                 {
                     formSceltaRendiconto = new FormSceltaRendiconto();
                     formSceltaRendiconto.FormClosed += new FormClosedEventHandler(formSceltaRendiconto_FormClosed);
-                    formSceltaRendiconto.ShowDialog(this);
+                    // The dialog is disposed once closed; its handler has cleared the field by then.
+                    using (formSceltaRendiconto) formSceltaRendiconto.ShowDialog(this);
                 }
         }
 

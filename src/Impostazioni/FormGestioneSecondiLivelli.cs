@@ -357,7 +357,8 @@ namespace CYTARIO.GeAV.Impostazioni
                     // instead of throwing.
                     this.formInserisciTesto = this.dataGridGestSecLiv[e.ColumnIndex, e.RowIndex].Value != (object)DBNull.Value ? new FormInserisciTesto(Convert.ToString(this.dataGridGestSecLiv[e.ColumnIndex, e.RowIndex].Value)) : new FormInserisciTesto(string.Empty);
                     this.formInserisciTesto.FormClosed += new FormClosedEventHandler(this.formInserisciTesto_FormClosed);
-                    int num = (int)this.formInserisciTesto.ShowDialog((IWin32Window)this);
+                    // Each dialog is disposed once closed; its handler has cleared the field by then.
+                    using (this.formInserisciTesto) { int num = (int)this.formInserisciTesto.ShowDialog((IWin32Window)this); }
                 }
                 else if (e.ColumnIndex == this.descrizioneLiv1DataGridViewTextBoxColumn.Index || e.ColumnIndex == this.tipoVoceDataGridViewTextBoxColumn.Index)
                 {
@@ -367,7 +368,7 @@ namespace CYTARIO.GeAV.Impostazioni
                     {
                         this.formSceltaMacroconto = new FormSceltaMacroconto(true, true);
                         this.formSceltaMacroconto.FormClosed += new FormClosedEventHandler(this.formSceltaMacroconto_FormClosed);
-                        int num = (int)this.formSceltaMacroconto.ShowDialog((IWin32Window)this);
+                        using (this.formSceltaMacroconto) { int num = (int)this.formSceltaMacroconto.ShowDialog((IWin32Window)this); }
                     }
                     else
                     {
