@@ -59,7 +59,7 @@ namespace CYTARIO.GeAV
         private void FormInserisciSaldoIniziale_Load(object sender, EventArgs e)
         {
             // ClearBeforeFill empties the table first, so row indexes refer to this account only.
-            this.movimentoTableAdapter.Fill(this.dSGeAV.Movimento, new int?(this._IDContoCorrente));
+            this.movimentoTableAdapter.Fill(this.dSGeAV.Movimento, this._IDContoCorrente);
             for (int i = 0; i < this.dSGeAV.Movimento.Rows.Count; i++)
             {
                 // Only the first row with IDVoceContoLiv2 equal to -2 is shown; later matches are

@@ -291,19 +291,19 @@ namespace CYTARIO.GeAV
                 // that is missing.
                 if ((dataInizio == null) && (dataFine == null))
                 {
-                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataForImportoSaldoIniziale((long)idTipoContoCorrente, null, null);
+                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataForImportoSaldoIniziale(idTipoContoCorrente, null, null);
                 }
                 else if ((dataInizio != null) && (dataFine == null))
                 {
-                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataForImportoSaldoIniziale((long)idTipoContoCorrente, (DateTime)dataInizio, null);
+                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataForImportoSaldoIniziale(idTipoContoCorrente, (DateTime)dataInizio, null);
                 }
                 else if ((dataInizio == null) && (dataFine != null))
                 {
-                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataForImportoSaldoIniziale((long)idTipoContoCorrente, null, (DateTime)dataFine);
+                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataForImportoSaldoIniziale(idTipoContoCorrente, null, (DateTime)dataFine);
                 }
                 else
                 {
-                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataForImportoSaldoIniziale((long)idTipoContoCorrente, (DateTime)dataInizio, (DateTime)dataFine);
+                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataForImportoSaldoIniziale(idTipoContoCorrente, (DateTime)dataInizio, (DateTime)dataFine);
                 }
 
                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -333,19 +333,19 @@ namespace CYTARIO.GeAV
                 DataTable dt;
                 if ((dataInizio == null) && (dataFine == null))
                 {
-                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataByImportoPerTipoConto((long)idTipoContoCorrente, null, null);
+                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataByImportoPerTipoConto(idTipoContoCorrente, null, null);
                 }
                 else if ((dataInizio != null) && (dataFine == null))
                 {
-                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataByImportoPerTipoConto((long)idTipoContoCorrente, (DateTime)dataInizio, null);
+                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataByImportoPerTipoConto(idTipoContoCorrente, (DateTime)dataInizio, null);
                 }
                 else if ((dataInizio == null) && (dataFine != null))
                 {
-                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataByImportoPerTipoConto((long)idTipoContoCorrente, null, (DateTime)dataFine);
+                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataByImportoPerTipoConto(idTipoContoCorrente, null, (DateTime)dataFine);
                 }
                 else
                 {
-                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataByImportoPerTipoConto((long)idTipoContoCorrente, (DateTime)dataInizio, (DateTime)dataFine);
+                    dt = this.v_MovimentoPerRendicontoTableAdapter.GetDataByImportoPerTipoConto(idTipoContoCorrente, (DateTime)dataInizio, (DateTime)dataFine);
                 }
 
                 for (int i = 0; i < dt.Rows.Count; i++)

@@ -10,7 +10,7 @@ using Xunit;
 namespace CYTARIO.GeAV.Tests
 {
     /// <summary>
-    /// The report screens (issue 7, the print jobs of issue 8): each writes a PDF in the report folder whose text
+    /// The report screens and print jobs: each writes a PDF in the report folder whose text
     /// carries the figures the screen computed.
     /// </summary>
     public class ReportTests

@@ -91,16 +91,16 @@ namespace CYTARIO.GeAV.Impostazioni
                 // Only the row whose IDLiv2 matches the placeholder keeps image cells for Salva
                 // and Annulla and stays editable. Every other row gets plain text cells and is
                 // locked, so the user can act on only one row at a time.
-                if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) != (long)this._IDNuovaRiga)
+                if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) != this._IDNuovaRiga)
                 {
-                    this.dataGridGestSecLiv["btnSalva", index] = (DataGridViewCell)new DataGridViewTextBoxCell();
-                    this.dataGridGestSecLiv["btnAnnulla", index] = (DataGridViewCell)new DataGridViewTextBoxCell();
+                    this.dataGridGestSecLiv["btnSalva", index] = new DataGridViewTextBoxCell();
+                    this.dataGridGestSecLiv["btnAnnulla", index] = new DataGridViewTextBoxCell();
                     this.dataGridGestSecLiv.Rows[index].ReadOnly = true;
                 }
                 else
                 {
-                    this.dataGridGestSecLiv["btnSalva", index] = (DataGridViewCell)new DataGridViewImageCell();
-                    this.dataGridGestSecLiv["btnAnnulla", index] = (DataGridViewCell)new DataGridViewImageCell();
+                    this.dataGridGestSecLiv["btnSalva", index] = new DataGridViewImageCell();
+                    this.dataGridGestSecLiv["btnAnnulla", index] = new DataGridViewImageCell();
                     this.dataGridGestSecLiv.Rows[index].DefaultCellStyle.BackColor = System.Drawing.Color.Gold;
                     this.dataGridGestSecLiv.CurrentCell = this.dataGridGestSecLiv["descrizioneLiv2DataGridViewTextBoxColumn", index];
                     this.dataGridGestSecLiv.Rows[index].ReadOnly = false;
@@ -116,7 +116,7 @@ namespace CYTARIO.GeAV.Impostazioni
         {
             for (int index = 0; index < this.dSGeAV.V_VoceConto.Rows.Count; ++index)
             {
-                if (Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == (long)this._IDNuovaRiga)
+                if (Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == this._IDNuovaRiga)
                 {
                     this.dSGeAV.V_VoceConto.Rows[index].Delete();
                     // Setting the index past the row count ends the loop after the first match.
@@ -146,23 +146,23 @@ namespace CYTARIO.GeAV.Impostazioni
         private bool ValidaPerInserimento(
           int idRigaSelezionata)
         {
-            bool flag = true;
-            if (this.dataGridGestSecLiv[this.iDLiv1.Index, idRigaSelezionata].Value == (object)DBNull.Value)
+            bool valido = true;
+            if (this.dataGridGestSecLiv[this.iDLiv1.Index, idRigaSelezionata].Value == DBNull.Value)
             {
-                int num = (int)MessageBox.Show("Impossibile inserire la voce del conto, macro-conto mancante.", "Macro-conto", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                flag = false;
+                MessageBox.Show("Impossibile inserire la voce del conto, macro-conto mancante.", "Macro-conto", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                valido = false;
             }
-            else if (this.dataGridGestSecLiv[this.descrizioneLiv2DataGridViewTextBoxColumn.Index, idRigaSelezionata].Value == (object)DBNull.Value)
+            else if (this.dataGridGestSecLiv[this.descrizioneLiv2DataGridViewTextBoxColumn.Index, idRigaSelezionata].Value == DBNull.Value)
             {
-                int num = (int)MessageBox.Show("Impossibile inserire la voce del conto, decrizione mancante.", "Conto", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                flag = false;
+                MessageBox.Show("Impossibile inserire la voce del conto, decrizione mancante.", "Conto", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                valido = false;
             }
             else if (Convert.ToString(this.dataGridGestSecLiv[this.descrizioneLiv2DataGridViewTextBoxColumn.Index, idRigaSelezionata].Value).Trim() == "")
             {
-                int num = (int)MessageBox.Show("Impossibile inserire la voce del conto, decrizione mancante.", "Conto", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                flag = false;
+                MessageBox.Show("Impossibile inserire la voce del conto, decrizione mancante.", "Conto", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                valido = false;
             }
-            return flag;
+            return valido;
         }
 
         private void SalvaInserimento()
@@ -170,13 +170,13 @@ namespace CYTARIO.GeAV.Impostazioni
             // If no row matches the placeholder key, idLiv1 stays 0 and the description stays
             // empty.
             long idLiv1 = 0;
-            string empty = string.Empty;
+            string descrizione = string.Empty;
             for (int index = 0; index < this.dSGeAV.V_VoceConto.Rows.Count; ++index)
             {
-                if (Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == (long)this._IDNuovaRiga)
+                if (Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == this._IDNuovaRiga)
                 {
                     idLiv1 = Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv1"]);
-                    empty = Convert.ToString(this.dSGeAV.V_VoceConto.Rows[index]["DescrizioneLiv2"]);
+                    descrizione = Convert.ToString(this.dSGeAV.V_VoceConto.Rows[index]["DescrizioneLiv2"]);
                     index = this.dSGeAV.V_VoceConto.Rows.Count;
                 }
             }
@@ -185,12 +185,12 @@ namespace CYTARIO.GeAV.Impostazioni
                 // The new key depends on the chosen macro-account, so it is asked for only at save
                 // time. By then IDLiv1 has passed validation. Any failure here or in Insert only
                 // shows a message, and the screen still resets below.
-                int idLiv2 = Convert.ToInt32(this.voceContoLiv2TableAdapter.GetNewIDLiv2(new long?(idLiv1)).ToString());
-                this.voceContoLiv2TableAdapter.Insert(new long?(idLiv2), new long?(idLiv1), empty);
+                int idLiv2 = Convert.ToInt32(this.voceContoLiv2TableAdapter.GetNewIDLiv2(idLiv1).ToString());
+                this.voceContoLiv2TableAdapter.Insert(idLiv2, idLiv1, descrizione);
             }
             catch
             {
-                int num = (int)MessageBox.Show("Impossibile salvare il nuovo conto", "Errore", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Impossibile salvare il nuovo conto", "Errore", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             // The reset runs whether or not the insert worked. Both tables are reloaded, so a
             // failed insert leaves no trace in the grid.
@@ -228,11 +228,11 @@ namespace CYTARIO.GeAV.Impostazioni
                 return;
             if (e.ColumnIndex == this.btnAnnulla.Index)
             {
-                if (Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, e.RowIndex].Value) != (long)this._IDNuovaRiga && Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) != (long)this._IDModificaRiga)
+                if (Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, e.RowIndex].Value) != this._IDNuovaRiga && Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) != this._IDModificaRiga)
                 {
                     for (int index = 0; index < this.dataGridGestSecLiv.Rows.Count; ++index)
                     {
-                        if (Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, index].Value) == (long)this._IDModificaRiga || Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == (long)this._IDNuovaRiga)
+                        if (Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, index].Value) == this._IDModificaRiga || Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == this._IDNuovaRiga)
                         {
                             this.dataGridGestSecLiv["btnAnnulla", index].Selected = true;
                             index = this.dataGridGestSecLiv.Rows.Count;
@@ -246,11 +246,11 @@ namespace CYTARIO.GeAV.Impostazioni
             }
             else if (e.ColumnIndex == this.btnSalva.Index)
             {
-                if (Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, e.RowIndex].Value) != (long)this._IDNuovaRiga && Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, e.RowIndex].Value) != (long)this._IDModificaRiga)
+                if (Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, e.RowIndex].Value) != this._IDNuovaRiga && Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, e.RowIndex].Value) != this._IDModificaRiga)
                 {
                     for (int index = 0; index < this.dataGridGestSecLiv.Rows.Count; ++index)
                     {
-                        if (Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, index].Value) == (long)this._IDModificaRiga || Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, index].Value) == (long)this._IDNuovaRiga)
+                        if (Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, index].Value) == this._IDModificaRiga || Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, index].Value) == this._IDNuovaRiga)
                         {
                             this.dataGridGestSecLiv["btnAnnulla", index].Selected = true;
                             index = this.dataGridGestSecLiv.Rows.Count;
@@ -286,16 +286,16 @@ namespace CYTARIO.GeAV.Impostazioni
                 this.dataGridGestSecLiv.ReadOnly = false;
                 for (int index = 0; index < this.dataGridGestSecLiv.Rows.Count; ++index)
                 {
-                    if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) != (long)this._IDModificaRiga)
+                    if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) != this._IDModificaRiga)
                     {
-                        this.dataGridGestSecLiv["btnSalva", index] = (DataGridViewCell)new DataGridViewTextBoxCell();
-                        this.dataGridGestSecLiv["btnAnnulla", index] = (DataGridViewCell)new DataGridViewTextBoxCell();
+                        this.dataGridGestSecLiv["btnSalva", index] = new DataGridViewTextBoxCell();
+                        this.dataGridGestSecLiv["btnAnnulla", index] = new DataGridViewTextBoxCell();
                         this.dataGridGestSecLiv.Rows[index].ReadOnly = true;
                     }
                     else
                     {
-                        this.dataGridGestSecLiv["btnSalva", index] = (DataGridViewCell)new DataGridViewImageCell();
-                        this.dataGridGestSecLiv["btnAnnulla", index] = (DataGridViewCell)new DataGridViewImageCell();
+                        this.dataGridGestSecLiv["btnSalva", index] = new DataGridViewImageCell();
+                        this.dataGridGestSecLiv["btnAnnulla", index] = new DataGridViewImageCell();
                         this.dataGridGestSecLiv.Rows[index].DefaultCellStyle.BackColor = System.Drawing.Color.Gold;
                         this.dataGridGestSecLiv.CurrentCell = this.dataGridGestSecLiv["descrizioneLiv2DataGridViewTextBoxColumn", index];
                         this.dataGridGestSecLiv.Rows[index].ReadOnly = false;
@@ -315,11 +315,11 @@ namespace CYTARIO.GeAV.Impostazioni
                 }
                 // Clicks inside the row that is being inserted or edited are left alone, so the
                 // user can keep working in it.
-                if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) == (long)this._IDNuovaRiga || Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) == (long)this._IDModificaRiga)
+                if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) == this._IDNuovaRiga || Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) == this._IDModificaRiga)
                     return;
                 for (int index = 0; index < this.dataGridGestSecLiv.Rows.Count; ++index)
                 {
-                    if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == (long)this._IDModificaRiga || Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == (long)this._IDNuovaRiga)
+                    if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == this._IDModificaRiga || Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == this._IDNuovaRiga)
                     {
                         this.dataGridGestSecLiv["btnAnnulla", index].Selected = true;
                         index = this.dataGridGestSecLiv.Rows.Count;
@@ -337,11 +337,11 @@ namespace CYTARIO.GeAV.Impostazioni
             // Annulla cell.
             if (this._IDModificaRiga != -1 || this._IDNuovaRiga != -1)
             {
-                if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) != (long)this._IDNuovaRiga && Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) != (long)this._IDModificaRiga)
+                if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) != this._IDNuovaRiga && Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", e.RowIndex].Value) != this._IDModificaRiga)
                 {
                     for (int index = 0; index < this.dataGridGestSecLiv.Rows.Count; ++index)
                     {
-                        if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == (long)this._IDModificaRiga || Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == (long)this._IDNuovaRiga)
+                        if (Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == this._IDModificaRiga || Convert.ToInt64(this.dataGridGestSecLiv["iDLiv2", index].Value) == this._IDNuovaRiga)
                         {
                             this.dataGridGestSecLiv["btnAnnulla", index].Selected = true;
                             index = this.dataGridGestSecLiv.Rows.Count;
@@ -355,10 +355,10 @@ namespace CYTARIO.GeAV.Impostazioni
                     this.dataGridGestSecLiv.EndEdit();
                     // A DBNull description, as on a new row, opens the dialog with empty text
                     // instead of throwing.
-                    this.formInserisciTesto = this.dataGridGestSecLiv[e.ColumnIndex, e.RowIndex].Value != (object)DBNull.Value ? new FormInserisciTesto(Convert.ToString(this.dataGridGestSecLiv[e.ColumnIndex, e.RowIndex].Value)) : new FormInserisciTesto(string.Empty);
+                    this.formInserisciTesto = this.dataGridGestSecLiv[e.ColumnIndex, e.RowIndex].Value != DBNull.Value ? new FormInserisciTesto(Convert.ToString(this.dataGridGestSecLiv[e.ColumnIndex, e.RowIndex].Value)) : new FormInserisciTesto(string.Empty);
                     this.formInserisciTesto.FormClosed += new FormClosedEventHandler(this.formInserisciTesto_FormClosed);
                     // Each dialog is disposed once closed; its handler has cleared the field by then.
-                    using (this.formInserisciTesto) { int num = (int)this.formInserisciTesto.ShowDialog((IWin32Window)this); }
+                    using (this.formInserisciTesto) { this.formInserisciTesto.ShowDialog(this); }
                 }
                 else if (e.ColumnIndex == this.descrizioneLiv1DataGridViewTextBoxColumn.Index || e.ColumnIndex == this.tipoVoceDataGridViewTextBoxColumn.Index)
                 {
@@ -368,11 +368,11 @@ namespace CYTARIO.GeAV.Impostazioni
                     {
                         this.formSceltaMacroconto = new FormSceltaMacroconto(true, true);
                         this.formSceltaMacroconto.FormClosed += new FormClosedEventHandler(this.formSceltaMacroconto_FormClosed);
-                        using (this.formSceltaMacroconto) { int num = (int)this.formSceltaMacroconto.ShowDialog((IWin32Window)this); }
+                        using (this.formSceltaMacroconto) { this.formSceltaMacroconto.ShowDialog(this); }
                     }
                     else
                     {
-                        int num = (int)MessageBox.Show("Per ragioni di sicurezza non è possibile cambiare l'associazione tra voce del conto e del Macro-conto.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show("Per ragioni di sicurezza non è possibile cambiare l'associazione tra voce del conto e del Macro-conto.", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                 }
             }
@@ -400,16 +400,16 @@ namespace CYTARIO.GeAV.Impostazioni
             {
                 // The values are read through ToString and then parsed, so a DBNull ID fails here
                 // and is caught below as an update failure.
-                long? nullable1 = new long?(Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, idRigaSelezionata].Value.ToString()));
-                long? nullable2 = new long?(Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv1.Index, idRigaSelezionata].Value.ToString()));
-                string str = this.dataGridGestSecLiv[this.descrizioneLiv2DataGridViewTextBoxColumn.Index, idRigaSelezionata].Value.ToString();
+                long idLiv2 = Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv2.Index, idRigaSelezionata].Value.ToString());
+                long idLiv1 = Convert.ToInt64(this.dataGridGestSecLiv[this.iDLiv1.Index, idRigaSelezionata].Value.ToString());
+                string descrizione = this.dataGridGestSecLiv[this.descrizioneLiv2DataGridViewTextBoxColumn.Index, idRigaSelezionata].Value.ToString();
                 // Arguments are passed as IDLiv1, description and IDLiv2. Only the description is
                 // edited, but the row's current macro-account is sent again.
-                this.voceContoLiv2TableAdapter.Update(nullable2, str, nullable1);
+                this.voceContoLiv2TableAdapter.Update(idLiv1, descrizione, idLiv2);
             }
             catch
             {
-                int num = (int)MessageBox.Show("Impossibile aggiornare i dati!", "Errore", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Impossibile aggiornare i dati!", "Errore", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             // As with an insert, the reset and reload always run after the attempt, whether it
             // worked or not.
@@ -439,9 +439,9 @@ namespace CYTARIO.GeAV.Impostazioni
                 {
                     // Only one of the two keys is set at a time, and the other is -1. This one
                     // test covers both edit mode and insert mode.
-                    if (Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == (long)this._IDModificaRiga || Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == (long)this._IDNuovaRiga)
+                    if (Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == this._IDModificaRiga || Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == this._IDNuovaRiga)
                     {
-                        this.dSGeAV.V_VoceConto.Rows[index]["DescrizioneLiv2"] = (object)this.formInserisciTesto.tbInserisciTesto.Text;
+                        this.dSGeAV.V_VoceConto.Rows[index]["DescrizioneLiv2"] = this.formInserisciTesto.tbInserisciTesto.Text;
                         index = this.dSGeAV.V_VoceConto.Rows.Count;
                     }
                 }
@@ -461,11 +461,11 @@ namespace CYTARIO.GeAV.Impostazioni
                 {
                     // Only the placeholder row can get a new macro-account, which matches the
                     // guard in the double-click handler.
-                    if (Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == (long)this._IDNuovaRiga)
+                    if (Convert.ToInt64(this.dSGeAV.V_VoceConto.Rows[index]["IDLiv2"]) == this._IDNuovaRiga)
                     {
-                        this.dSGeAV.V_VoceConto.Rows[index]["DescrizioneLiv1"] = (object)this.formSceltaMacroconto.descrizioneMacroconto;
-                        this.dSGeAV.V_VoceConto.Rows[index]["IDLiv1"] = (object)this.formSceltaMacroconto.IDLiv1;
-                        this.dSGeAV.V_VoceConto.Rows[index]["TipoVoce"] = (object)this.formSceltaMacroconto.tipoVoce;
+                        this.dSGeAV.V_VoceConto.Rows[index]["DescrizioneLiv1"] = this.formSceltaMacroconto.descrizioneMacroconto;
+                        this.dSGeAV.V_VoceConto.Rows[index]["IDLiv1"] = this.formSceltaMacroconto.IDLiv1;
+                        this.dSGeAV.V_VoceConto.Rows[index]["TipoVoce"] = this.formSceltaMacroconto.tipoVoce;
                         index = this.dSGeAV.V_VoceConto.Rows.Count;
                     }
                 }
