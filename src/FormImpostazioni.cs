@@ -304,7 +304,7 @@ namespace CYTARIO.GeAV
 				Cursor.Current = Cursors.WaitCursor;
 				// Casse, C/C Bancari and C/C Postali share one screen; the argument picks the kind
 				// of account, 1 here, 2 for bank and 3 for postal.
-				Impostazioni.FormGestioneContiCorrenti form = new Impostazioni.FormGestioneContiCorrenti(1);
+				Impostazioni.FormGestioneContiCorrenti form = new Impostazioni.FormGestioneContiCorrenti((int)DBGestione.TipoConto.Cassa);
 				form.MdiParent = this.MdiParent;
 				form.Dock = DockStyle.Fill;
 				form.Show();
@@ -317,7 +317,7 @@ namespace CYTARIO.GeAV
 		private void btnGestioneContiCorrentiBancari_Click(object sender, EventArgs e) {
 			try {
 				Cursor.Current = Cursors.WaitCursor;
-				Impostazioni.FormGestioneContiCorrenti form = new Impostazioni.FormGestioneContiCorrenti(2);
+				Impostazioni.FormGestioneContiCorrenti form = new Impostazioni.FormGestioneContiCorrenti((int)DBGestione.TipoConto.Banca);
 				form.MdiParent = this.MdiParent;
 				form.Dock = DockStyle.Fill;
 				form.Show();
@@ -330,7 +330,7 @@ namespace CYTARIO.GeAV
 		private void btnGestioneContiCorrentiPostali_Click(object sender, EventArgs e) {
 			try {
 				Cursor.Current = Cursors.WaitCursor;
-				Impostazioni.FormGestioneContiCorrenti form = new Impostazioni.FormGestioneContiCorrenti(3);
+				Impostazioni.FormGestioneContiCorrenti form = new Impostazioni.FormGestioneContiCorrenti((int)DBGestione.TipoConto.Posta);
 				form.MdiParent = this.MdiParent;
 				form.Dock = DockStyle.Fill;
 				form.Show();

@@ -154,8 +154,8 @@ namespace CYTARIO.GeAV {
                 Cursor.Current = Cursors.WaitCursor;
 
                 // The same selection screen serves cash, bank and post accounts. Only the first
-                // argument differs: 1, 2 or 3.
-                FormSelezioneContoCorrente form = new FormSelezioneContoCorrente(1, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
+                // argument differs: Cassa, Banca or Posta.
+                FormSelezioneContoCorrente form = new FormSelezioneContoCorrente((int)DBGestione.TipoConto.Cassa, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
 
                 form.MdiParent = this.MdiParent;
                 form.Dock = DockStyle.Fill;
@@ -170,7 +170,7 @@ namespace CYTARIO.GeAV {
             try {
                 Cursor.Current = Cursors.WaitCursor;
 
-                FormSelezioneContoCorrente form = new FormSelezioneContoCorrente(2, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
+                FormSelezioneContoCorrente form = new FormSelezioneContoCorrente((int)DBGestione.TipoConto.Banca, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
 
                 form.MdiParent = this.MdiParent;
                 form.Dock = DockStyle.Fill;
@@ -185,7 +185,7 @@ namespace CYTARIO.GeAV {
             try {
                 Cursor.Current = Cursors.WaitCursor;
 
-                FormSelezioneContoCorrente form = new FormSelezioneContoCorrente(3, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
+                FormSelezioneContoCorrente form = new FormSelezioneContoCorrente((int)DBGestione.TipoConto.Posta, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
 
                 form.MdiParent = this.MdiParent;
                 form.Dock = DockStyle.Fill;

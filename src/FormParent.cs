@@ -165,10 +165,8 @@ namespace CYTARIO.GeAV
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                // The code 1 opens account selection for the Cassa menu entry. The Cassa entry
-                // under settings passes the same code to FormGestioneContiCorrenti, so both
-                // numberings must stay in step.
-                FormSelezioneContoCorrente f = new FormSelezioneContoCorrente(1, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
+                // The Cassa entry under settings passes the same type to FormGestioneContiCorrenti.
+                FormSelezioneContoCorrente f = new FormSelezioneContoCorrente((int)DBGestione.TipoConto.Cassa, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
                 f.MdiParent = this;
                 f.Dock = DockStyle.Fill;
                 f.Show();
@@ -184,8 +182,7 @@ namespace CYTARIO.GeAV
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                // Code 2 matches the Banca entry here and C/C Bancari in settings.
-                FormSelezioneContoCorrente f = new FormSelezioneContoCorrente(2, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
+                FormSelezioneContoCorrente f = new FormSelezioneContoCorrente((int)DBGestione.TipoConto.Banca, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
                 f.MdiParent = this;
                 f.Dock = DockStyle.Fill;
                 f.Show();
@@ -201,8 +198,7 @@ namespace CYTARIO.GeAV
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                // Code 3 matches the Posta entry here and C/C Postali in settings.
-                FormSelezioneContoCorrente f = new FormSelezioneContoCorrente(3, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
+                FormSelezioneContoCorrente f = new FormSelezioneContoCorrente((int)DBGestione.TipoConto.Posta, true, FormDestinazione.FormDestinazione_FormInserisciMovimento);
                 f.MdiParent = this;
                 f.Dock = DockStyle.Fill;
                 f.Show();
@@ -340,7 +336,7 @@ namespace CYTARIO.GeAV
 
                 // The account-type codes 1, 2 and 3 mirror those passed to
                 // FormSelezioneContoCorrente from the movement entry menu.
-                Impostazioni.FormGestioneContiCorrenti f = new Impostazioni.FormGestioneContiCorrenti(1);
+                Impostazioni.FormGestioneContiCorrenti f = new Impostazioni.FormGestioneContiCorrenti((int)DBGestione.TipoConto.Cassa);
                 f.MdiParent = this;
                 f.Dock = DockStyle.Fill;
                 f.Show();
@@ -357,7 +353,7 @@ namespace CYTARIO.GeAV
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                Impostazioni.FormGestioneContiCorrenti f = new Impostazioni.FormGestioneContiCorrenti(2);
+                Impostazioni.FormGestioneContiCorrenti f = new Impostazioni.FormGestioneContiCorrenti((int)DBGestione.TipoConto.Banca);
                 f.MdiParent = this;
                 f.Dock = DockStyle.Fill;
                 f.Show();
@@ -374,7 +370,7 @@ namespace CYTARIO.GeAV
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                Impostazioni.FormGestioneContiCorrenti f = new Impostazioni.FormGestioneContiCorrenti(3);
+                Impostazioni.FormGestioneContiCorrenti f = new Impostazioni.FormGestioneContiCorrenti((int)DBGestione.TipoConto.Posta);
                 f.MdiParent = this;
                 f.Dock = DockStyle.Fill;
                 f.Show();
