@@ -20,7 +20,7 @@ namespace CYTARIO.GeAV.Impostazioni
         /// These original values are taken when editing starts and passed to Update as the row's
         /// former state.
         /// </summary>
-        string _DecrizioneOrig, _NoteOrig;
+        string _DescrizioneOrig, _NoteOrig;
         bool _AttivoOrig;
         FormInserisciTesto formInserisciDescrizione;
         FormInserisciTesto formInserisciNote;
@@ -36,13 +36,13 @@ namespace CYTARIO.GeAV.Impostazioni
             _IDTipoContoCorrente = tipoContoCorrente;
             switch (_IDTipoContoCorrente)
             {
-                case 1:
+                case (int)DBGestione.TipoConto.Cassa:
                     lblTitolo.Text = "Gestione Conti Correnti di Cassa";
                     break;
-                case 2:
+                case (int)DBGestione.TipoConto.Banca:
                     lblTitolo.Text = "Gestione dei Conti Correnti Bancari";
                     break;
-                case 3:
+                case (int)DBGestione.TipoConto.Posta:
                     lblTitolo.Text = "Gestione dei Conti Correnti Postali";
                     break;
                 default:
@@ -86,7 +86,7 @@ namespace CYTARIO.GeAV.Impostazioni
                 if (dgvContiCorrente.Columns["btnModifica"].Index == e.ColumnIndex)
                 {
                     _IDModificaRiga = Convert.ToInt64(dgvContiCorrente["IDContoCorrente",e.RowIndex].Value);
-                    _DecrizioneOrig = Convert.ToString(dgvContiCorrente["Descrizione", e.RowIndex].Value);
+                    _DescrizioneOrig = Convert.ToString(dgvContiCorrente["Descrizione", e.RowIndex].Value);
                     _NoteOrig = Convert.ToString(dgvContiCorrente["Note", e.RowIndex].Value);
                     _AttivoOrig = Convert.ToBoolean(dgvContiCorrente["Attivo", e.RowIndex].Value);
                     dgvContiCorrente.ReadOnly = false;
@@ -378,16 +378,16 @@ namespace CYTARIO.GeAV.Impostazioni
         }
 
 
-        private void SalvaContoCorrente(int p)
+        private void SalvaContoCorrente(int indiceRiga)
         {
-            string d;
-            string n;
-            bool a;
-            d = Convert.ToString(dgvContiCorrente["Descrizione", p].Value);
-            n = Convert.ToString(dgvContiCorrente["Note", p].Value);
-            a = Convert.ToBoolean(dgvContiCorrente["Attivo", p].Value);
+            string descrizione;
+            string note;
+            bool attivo;
+            descrizione = Convert.ToString(dgvContiCorrente["Descrizione", indiceRiga].Value);
+            note = Convert.ToString(dgvContiCorrente["Note", indiceRiga].Value);
+            attivo = Convert.ToBoolean(dgvContiCorrente["Attivo", indiceRiga].Value);
 
-            contoCorrenteTableAdapter.Insert(_IDTipoContoCorrente, d, n, a);
+            contoCorrenteTableAdapter.Insert(_IDTipoContoCorrente, descrizione, note, attivo);
 
             _IDNuovaRiga = -1;
 
@@ -419,21 +419,21 @@ namespace CYTARIO.GeAV.Impostazioni
         }
 
 
-        private void ModificaContoCorrente(int p)
+        private void ModificaContoCorrente(int indiceRiga)
         {
-            string d;
-            string n;
-            bool a;
-            d = Convert.ToString(dgvContiCorrente["Descrizione", p].Value);
-            n = Convert.ToString(dgvContiCorrente["Note", p].Value);
-            a = Convert.ToBoolean(dgvContiCorrente["Attivo", p].Value);
+            string descrizione;
+            string note;
+            bool attivo;
+            descrizione = Convert.ToString(dgvContiCorrente["Descrizione", indiceRiga].Value);
+            note = Convert.ToString(dgvContiCorrente["Note", indiceRiga].Value);
+            attivo = Convert.ToBoolean(dgvContiCorrente["Attivo", indiceRiga].Value);
 
             try
             {
                 // The new values come first, then the ID and the values captured when editing
                 // started. A failure only shows a message, and edit mode is still closed
                 // afterwards.
-                contoCorrenteTableAdapter.Update(_IDTipoContoCorrente, d, n, a, _IDModificaRiga, _IDTipoContoCorrente, _DecrizioneOrig, _NoteOrig, _AttivoOrig);
+                contoCorrenteTableAdapter.Update(_IDTipoContoCorrente, descrizione, note, attivo, _IDModificaRiga, _IDTipoContoCorrente, _DescrizioneOrig, _NoteOrig, _AttivoOrig);
             }
             catch
             {
